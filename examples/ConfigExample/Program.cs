@@ -8,7 +8,7 @@ namespace ETModel
 		// Arguments: the config folder and an app type name, e.g. Config Client
 		public static void Main(string[] args)
 		{
-			ConfigComponent config = new ConfigComponent((AppType)Enum.Parse(typeof(AppType), args[1]), args[0]);
+			ConfigComponent config = new ConfigComponent(Enum.Parse<AppType>(args[1]), args[0]);
 			foreach (ACategory category in config.AllConfig.Values)
 			{
 				IConfig[] rows = category.GetAll();
